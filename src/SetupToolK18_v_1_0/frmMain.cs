@@ -239,8 +239,8 @@ namespace SetupToolK18_v_1_0
 
             this.readCfgDataI();
 
-            // A missing key gives an empty string here, not the initial LANG_TYPE_EN.
-            strLangType = "" + FrmMain.getCfgValue(STR_CFG_KEY_LANG);
+            // A missing key keeps the initial LANG_TYPE_EN.
+            strLangType = "" + (FrmMain.getCfgValue(STR_CFG_KEY_LANG) ?? strLangType);
 
             return true;
         }
