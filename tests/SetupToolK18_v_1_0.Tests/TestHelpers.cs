@@ -11,11 +11,12 @@ namespace SetupToolK18_v_1_0.Tests
     /// <summary>
     /// Answers the modal message boxes that an action shows: a WinForms timer started on the
     /// test's thread ticks inside the box's modal loop, reads the box's text (the private field
-    /// msgbox_text under Mono) and closes it with the wanted result.
+    /// msgbox_text under Mono) and closes it with the wanted result. A folder dialog is answered
+    /// OK with v_strFolder as the chosen folder.
     /// </summary>
     internal static class Boxes
     {
-        public static List<String> answer(DialogResult v_result, Action v_action)
+        public static List<String> answer(DialogResult v_result, Action v_action, String v_strFolder = null)
         {
             List<String> lstText = new List<String>();
             List<Form> lstDone = new List<Form>();
@@ -28,8 +29,14 @@ namespace SetupToolK18_v_1_0.Tests
                     if (frm.Modal && !lstDone.Contains(frm))
                     {
                         lstDone.Add(frm);
-                        FieldInfo fi = frm.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                        lstText.Add(fi == null ? frm.Text : "" + fi.GetValue(frm));
+                        FolderBrowserDialog fbd = getField(frm, "owner") as FolderBrowserDialog;
+                        if (fbd != null)
+                        {
+                            fbd.SelectedPath = v_strFolder;
+                            frm.DialogResult = DialogResult.OK;
+                            continue;
+                        }
+                        lstText.Add("" + getField(frm, "msgbox_text"));
                         frm.DialogResult = v_result;
                     }
                 }
@@ -45,6 +52,19 @@ namespace SetupToolK18_v_1_0.Tests
                 timer.Dispose();
             }
             return lstText;
+        }
+
+        private static Object getField(Form v_frm, String v_strName)
+        {
+            for (Type t = v_frm.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(v_strName, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (fi != null)
+                {
+                    return fi.GetValue(v_frm);
+                }
+            }
+            return null;
         }
     }
 
