@@ -14,7 +14,8 @@ namespace SetupToolK18_v_1_0
             Application.EnableVisualStyles();
             // This must be called before any window is created, so it comes before FrmMain.
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new FrmMain());
+            // FrmMain is built first: its constructor loads the language the login shows.
+            Application.Run(new FrmLogin(new FrmMain()));
         }
     }
 }

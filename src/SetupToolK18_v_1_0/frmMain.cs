@@ -313,6 +313,15 @@ namespace SetupToolK18_v_1_0
             pSettingK18.Focus();
         }
 
+        /// <summary>
+        /// The login form that started the program is only hidden, so closing this window ends
+        /// the program.
+        /// </summary>
+        private void FrmMain_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Application.Exit();
+        }
+
         public void initComPort()
         {
             // Fills COM1 through COM99.

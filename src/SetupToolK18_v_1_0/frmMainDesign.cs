@@ -293,6 +293,7 @@ namespace SetupToolK18_v_1_0
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "SetupTool";
             this.Load += new System.EventHandler(this.FrmMain_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmMain_FormClosed);
             this.panMenu.ResumeLayout(false);
             this.panMenu.PerformLayout();
             this.panel1.ResumeLayout(false);

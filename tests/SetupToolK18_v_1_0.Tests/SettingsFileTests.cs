@@ -31,7 +31,7 @@ namespace SetupToolK18_v_1_0.Tests
 
         public void Dispose()
         {
-            frmMain.Close();
+            frmMain.Dispose();
             Directory.Delete(strDir, true);
         }
 

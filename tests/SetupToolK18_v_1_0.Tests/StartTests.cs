@@ -38,7 +38,7 @@ namespace SetupToolK18_v_1_0.Tests
             }
             finally
             {
-                if (frm != null) frm.Close();
+                if (frm != null) frm.Dispose();
             }
         }
     }
