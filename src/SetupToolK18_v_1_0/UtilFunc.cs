@@ -215,6 +215,7 @@ namespace SetupToolK18_v_1_0
                 }
                 initUILang(frmMain.pPassword);
                 initUILang(frmMain.pLang);
+                initUILang(frmMain.pSettingK18);
                 return true;
             }
             catch

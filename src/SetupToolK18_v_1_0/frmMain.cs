@@ -182,6 +182,7 @@ namespace SetupToolK18_v_1_0
             InitializeComponent();
             initUILang();
             initUILayout();
+            initComPort();
             loadDefaultData();
             loadLogoImg();
 

@@ -172,7 +172,7 @@ namespace SetupToolK18_v_1_0
 
         public void initUILang()
         {
-
+            UtilFunc.initUILang(this);
         }
 
         public void initUILayout()
