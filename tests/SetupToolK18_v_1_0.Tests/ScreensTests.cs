@@ -23,13 +23,6 @@ namespace SetupToolK18_v_1_0.Tests
             if (frmMain != null) frmMain.Dispose();
         }
 
-        private void startMain()
-        {
-            frmMain = new FrmMain();
-            frmMain.Show();
-            Application.DoEvents();
-        }
-
         private void clickMenu(String v_strButton)
         {
             Button btn = (Button)TestState.find(frmMain, v_strButton);
@@ -41,7 +34,7 @@ namespace SetupToolK18_v_1_0.Tests
         [Fact]
         public void languageScreenSwitchesTheCaptionsToChineseAndSavesIt()
         {
-            startMain();
+            frmMain = TestState.startMain();
             clickMenu("btnComport");
             clickMenu("btnLang");
             ComboBox cmb = (ComboBox)TestState.find(frmMain.pLang, "cmbLangList");
@@ -63,7 +56,7 @@ namespace SetupToolK18_v_1_0.Tests
         [Fact]
         public void languageWithoutAFileLeavesTheCaptions()
         {
-            startMain();
+            frmMain = TestState.startMain();
             String strUpload = TestState.find(frmMain, "btnUpload").Text;
             bool bRet = true;
 
@@ -78,7 +71,7 @@ namespace SetupToolK18_v_1_0.Tests
         public void passwordScreenShowsTheStoredPasswordAndTakesANewOneOfFourCharacters()
         {
             FrmMain.setPassword("4321");
-            startMain();
+            frmMain = TestState.startMain();
             clickMenu("btnPwd");
             Assert.Equal("4321", TestState.find(frmMain.pPassword, "txtExistPwd").Text);
             Control txtNewPwd = TestState.find(frmMain.pPassword, "txtNewPwd");
@@ -96,7 +89,7 @@ namespace SetupToolK18_v_1_0.Tests
         [Fact]
         public void comportScreenRefusesABadImeiBeforeOpeningAPort()
         {
-            startMain();
+            frmMain = TestState.startMain();
             clickMenu("btnComport");
             TestState.find(frmMain.pComPort, "txtTrackPwd").Text = "1234";
             TestState.find(frmMain.pComPort, "txtIMEI").Text = "12345678901234";
@@ -109,7 +102,7 @@ namespace SetupToolK18_v_1_0.Tests
         public void comportScreenNamesTheSavedPortItCannotOpen()
         {
             FrmMain.setCfgValue(FrmMain.STR_CFG_KEY_COMPORT, "COM7");
-            startMain();
+            frmMain = TestState.startMain();
             clickMenu("btnComport");
 
             Assert.Equal(new String[] { LangLib.getCaption("msg_CANNT_OPEN_THIS_COM_PORT") + "[COM7]" },

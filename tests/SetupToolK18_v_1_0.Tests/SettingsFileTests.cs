@@ -21,9 +21,7 @@ namespace SetupToolK18_v_1_0.Tests
         public SettingsFileTests()
         {
             TestState.reset();
-            frmMain = new FrmMain();
-            frmMain.Show();
-            Application.DoEvents();
+            frmMain = TestState.startMain();
             pan = frmMain.pSettingK18;
             Directory.CreateDirectory(strDir);
             strFN = Path.Combine(strDir, "k18.cfg");

@@ -20,9 +20,7 @@ namespace SetupToolK18_v_1_0.Tests
             {
                 Assert.Empty(Boxes.answer(DialogResult.OK, delegate
                 {
-                    frm = new FrmMain();
-                    frm.Show();
-                    Application.DoEvents();
+                    frm = TestState.startMain();
                 }));
                 Assert.Equal("SetupTool   (Version 1.0 #build 99)", frm.Text);
                 Hashtable htLang = TestState.readAppFile("en_lang.lng");

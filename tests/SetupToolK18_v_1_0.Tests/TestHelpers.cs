@@ -80,6 +80,17 @@ namespace SetupToolK18_v_1_0.Tests
             FrmMain.htCfg = new Hashtable();
         }
 
+        /// <summary>
+        /// FrmMain as Program builds it, shown so that its Load puts the settings panel on it.
+        /// </summary>
+        public static FrmMain startMain()
+        {
+            FrmMain frm = new FrmMain();
+            frm.Show();
+            Application.DoEvents();
+            return frm;
+        }
+
         public static Hashtable readAppFile(String v_strFN)
         {
             return LibIO.getPropertyFromFile(Path.Combine(FrmMain.strAppDir, v_strFN));
