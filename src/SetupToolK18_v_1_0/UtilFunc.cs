@@ -149,7 +149,7 @@ namespace SetupToolK18_v_1_0
                 }
             }
         }
-        public static void saveToFWCfg(UserControl userCTL)
+        public static bool saveToFWCfg(UserControl userCTL)
         {
             Control tempCTL = null;
             int count = userCTL.Controls.Count;
@@ -170,6 +170,7 @@ namespace SetupToolK18_v_1_0
             if (!strAll.Trim().Equals(""))
             {
                 MessageBox.Show("**" + LangLib.getCaption("msg_ApplyNO") + "** : " + strAll);
+                return false;
             }
             else
             {
@@ -195,6 +196,7 @@ namespace SetupToolK18_v_1_0
                 }
                 MessageBox.Show(LangLib.getCaption("msg_ApplyOK"));
             }
+            return true;
         }
         public static bool changeLang(FrmMain frmMain,String v_strLang)
         {

@@ -21,9 +21,11 @@ namespace SetupToolK18_v_1_0
             {
                 MessageBox.Show(LangLib.getCaption("ck_txtNewPwd"));
             }
-            else
+            else if (UtilFunc.saveToFWCfg(this) && txtNewPwd.Text.Trim().Length == 4)
             {
-                UtilFunc.saveToFWCfg(this);
+                // The accepted password becomes the login password and the existing one shown here.
+                FrmMain.setPassword(txtNewPwd.Text.Trim());
+                UtilFWCfg.setOneValue("txtExistPwd", txtNewPwd.Text.Trim());
             }
 
         }
