@@ -201,8 +201,8 @@ namespace SetupToolK18_v_1_0
         }
 
         /// <summary>
-        /// The stored password is pushed into txtExistPwd only when the default device settings
-        /// load.
+        /// The stored password is pushed into txtExistPwd when the default device settings load;
+        /// panPassword sets it again when a new password is accepted.
         /// </summary>
         public void loadDefaultData()
         {
