@@ -78,9 +78,8 @@ namespace SetupToolK18_v_1_0
                 {
                     if (ary[i] != null && !ary[i].Trim().Equals(""))
                     {
-                        // Duplicate entries make Add throw, and the catch then leaves htCptFM
-                        // holding only the entries added so far.
-                        htCptFM.Add(ary[i], ary[i]);
+                        // A repeated entry is stored once.
+                        htCptFM[ary[i]] = ary[i];
                     }
                 }
             }

@@ -333,7 +333,7 @@ namespace SetupToolK18_v_1_0
             String strData = FrmMain.getCfgValue(STR_CFG_KEY_COMPORT);
             if (strData != null)
             {
-                cmbComPort.SelectedText = strData;
+                cmbComPort.Text = strData;
             }
         }
 

@@ -564,7 +564,8 @@ namespace SetupToolK18_v_1_0
         }
 
         /// <summary>
-        /// Raised on a SerialPort worker thread, so every UI update here goes through Invoke.
+        /// Raised on a SerialPort worker thread, so every UI update here goes through BeginInvoke,
+        /// which does not wait for the UI thread: that thread may be closing the port.
         /// </summary>
         private void spComPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
@@ -572,7 +573,7 @@ namespace SetupToolK18_v_1_0
             if (frommodem != null)
             {
                 ShowMessageMethod ssm = new ShowMessageMethod(showComportReceiveData);
-                this.Invoke(ssm, new object[] { frommodem });
+                this.BeginInvoke(ssm, new object[] { frommodem });
             }
 
             if (isExit)
@@ -713,7 +714,7 @@ namespace SetupToolK18_v_1_0
                 if (step >= 1100 && step < 1200)
                 {
                     getCfgFieldsMethod ssm = new getCfgFieldsMethod(getCfgFieldsValue);
-                    this.Invoke(ssm, new object[] { null });   
+                    this.BeginInvoke(ssm, new object[] { null });   
                 }
             }
         }
@@ -772,11 +773,15 @@ namespace SetupToolK18_v_1_0
         }
 
         /// <summary>
-        /// Empties strBuf in place, without replacing the object.
+        /// Empties strBuf in place, without replacing the object, under the lock that the serial
+        /// worker takes to append.
         /// </summary>
         public void clearComportBufData()
         {
-            strBuf.Remove(0, strBuf.Length);
+            lock (strBuf)
+            {
+                strBuf.Remove(0, strBuf.Length);
+            }
         }
 
         /// <summary>
@@ -1053,8 +1058,8 @@ namespace SetupToolK18_v_1_0
             catch (Exception ex)
             {
                 MessageBox.Show("Error_getCfgFieldsValue=" + ex.ToString());
-                isDLOK = true;
-                isDL_FAIL = false;
+                isDLOK = false;
+                isDL_FAIL = true;
                 finishCfgDO();                
             }
         }
@@ -1486,6 +1491,7 @@ namespace SetupToolK18_v_1_0
             }
             catch
             {
+                MessageBox.Show(LangLib.getCaption("msg_Fail"));
             }
             finally
             {

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -121,6 +123,35 @@ namespace SetupToolK18_v_1_0.Tests
 
             Assert.Equal(new String[] { LangLib.getCaption("err_msg_imei") }, Boxes.answer(DialogResult.OK, frmMain.pComPort.startDownloadCfg));
             Assert.False(frmMain.pComPort.spComPort.IsOpen);
+        }
+
+        [Fact]
+        public void comportScreenReportsAReadReplyWithoutACarriageReturnAsFailed()
+        {
+            frmMain = TestState.startMain();
+            clickMenu("btnComport");
+            panComport pan = frmMain.pComPort;
+            // A read run at its first reply, whose value line ends in LF alone.
+            setField(pan, "isExit", false);
+            setField(pan, "iMode", 1);
+            setField(pan, "step", 1101);
+            ((StringBuilder)getField(pan, "strBuf")).Append("getsndmsg\r\n# 1\n");
+
+            List<String> lstBox = Boxes.answer(DialogResult.OK, delegate { pan.accessProcess(); Application.DoEvents(); });
+            typeof(panComport).GetMethod("timerStep_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pan, new object[] { null, EventArgs.Empty });
+
+            Assert.StartsWith("Error_getCfgFieldsValue=", Assert.Single(lstBox));
+            Assert.Equal(LangLib.getCaption("msg_Fail"), TestState.find(pan, "labPSStatusInfo").Text);
+        }
+
+        private static Object getField(Object v_obj, String v_strName)
+        {
+            return v_obj.GetType().GetField(v_strName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(v_obj);
+        }
+
+        private static void setField(Object v_obj, String v_strName, Object v_value)
+        {
+            v_obj.GetType().GetField(v_strName, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(v_obj, v_value);
         }
 
         [Fact]
