@@ -9,21 +9,23 @@ public class LibIO
     {
 
         String line;
+        System.IO.StreamReader sr = null;
 
         try
         {
             Hashtable ht = new Hashtable();
             //Pass the file path and file name to the StreamReader constructor
-            System.IO.StreamReader sr = new System.IO.StreamReader(strFullFN);
+            sr = new System.IO.StreamReader(strFullFN);
 
             string[] aryKeyValue = null;
 
             //Continue to read until you reach end of file
             while ((line = sr.ReadLine()) != null)
             {
-                // Each line must hold key=value. A line without '=' or a repeated key throws, and
-                // the whole read then returns null.
-                aryKeyValue = line.Split('=');
+                // Each line must hold key=value; the value runs to the end of the line and may
+                // hold '='. A line without '=' or a repeated key throws, and the whole read then
+                // returns null.
+                aryKeyValue = line.Split(new char[] { '=' }, 2);
                 ht.Add(aryKeyValue[0], aryKeyValue[1]);
             }
 
@@ -34,6 +36,13 @@ public class LibIO
         catch(Exception e)
         {
         }
+        finally
+        {
+            if (sr != null)
+            {
+                sr.Close();
+            }
+        }
 
         return null;
     }
@@ -41,11 +50,12 @@ public class LibIO
     public static byte[] readBytesFromFile(string strFullFN, int aryLen)
     {
         byte[] aryByte = new byte[aryLen]; ;
+        System.IO.StreamReader sr = null;
 
         try
         {
             //Pass the file path and file name to the StreamReader constructor
-            System.IO.StreamReader sr = new System.IO.StreamReader(strFullFN);
+            sr = new System.IO.StreamReader(strFullFN);
 
             string line = null;
             int i=0;
@@ -62,6 +72,13 @@ public class LibIO
             sr.Close();
         }
         catch { }
+        finally
+        {
+            if (sr != null)
+            {
+                sr.Close();
+            }
+        }
 
         return aryByte;
     }

@@ -84,14 +84,14 @@ namespace SetupToolK18_v_1_0.Tests
             Assert.Equal("", UtilFWCfg.getOneValue("txtNewPwd"));
             Assert.Equal("4321", FrmMain.getPassword());
 
-            txtNewPwd.Text = "5678";
+            txtNewPwd.Text = "5=78";
             Assert.Equal(new String[] { LangLib.getCaption("msg_ApplyOK") }, Boxes.answer(DialogResult.OK, btnSure.PerformClick));
-            Assert.Equal("5678", UtilFWCfg.getOneValue("txtNewPwd"));
-            Assert.Equal("5678", FrmMain.getPassword());
-            Assert.Equal("5678", "" + TestState.readAppFile(FrmMain.strCfgFN)[FrmMain.STR_CFG_KEY_PWD]);
+            Assert.Equal("5=78", UtilFWCfg.getOneValue("txtNewPwd"));
+            Assert.Equal("5=78", FrmMain.getPassword());
+            Assert.Equal("5=78", "" + TestState.readAppFile(FrmMain.strCfgFN)[FrmMain.STR_CFG_KEY_PWD]);
             clickMenu("btnLang");
             clickMenu("btnPwd");
-            Assert.Equal("5678", TestState.find(frmMain.pPassword, "txtExistPwd").Text);
+            Assert.Equal("5=78", TestState.find(frmMain.pPassword, "txtExistPwd").Text);
 
             // The next start, built as Program builds it.
             FrmMain frmNext = new FrmMain();
@@ -102,7 +102,7 @@ namespace SetupToolK18_v_1_0.Tests
                 Button btnLogin = (Button)TestState.find(frmLogin, "btnSure");
                 TestState.find(frmLogin, "txtPwd").Text = "4321";
                 Assert.Equal(new String[] { LangLib.getCaption("msg_FRM_LOGIN_WRONG_KEY") }, Boxes.answer(DialogResult.OK, btnLogin.PerformClick));
-                TestState.find(frmLogin, "txtPwd").Text = "5678";
+                TestState.find(frmLogin, "txtPwd").Text = "5=78";
                 Assert.Empty(Boxes.answer(DialogResult.OK, btnLogin.PerformClick));
                 Assert.True(frmNext.Visible);
             }
