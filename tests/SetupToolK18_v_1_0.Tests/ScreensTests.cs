@@ -132,26 +132,16 @@ namespace SetupToolK18_v_1_0.Tests
             clickMenu("btnComport");
             panComport pan = frmMain.pComPort;
             // A read run at its first reply, whose value line ends in LF alone.
-            setField(pan, "isExit", false);
-            setField(pan, "iMode", 1);
-            setField(pan, "step", 1101);
-            ((StringBuilder)getField(pan, "strBuf")).Append("getsndmsg\r\n# 1\n");
+            TestState.setField(pan, "isExit", false);
+            TestState.setField(pan, "iMode", 1);
+            TestState.setField(pan, "step", 1101);
+            ((StringBuilder)TestState.getField(pan, "strBuf")).Append("getsndmsg\r\n# 1\n");
 
             List<String> lstBox = Boxes.answer(DialogResult.OK, delegate { pan.accessProcess(); Application.DoEvents(); });
             typeof(panComport).GetMethod("timerStep_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pan, new object[] { null, EventArgs.Empty });
 
             Assert.StartsWith("Error_getCfgFieldsValue=", Assert.Single(lstBox));
             Assert.Equal(LangLib.getCaption("msg_Fail"), TestState.find(pan, "labPSStatusInfo").Text);
-        }
-
-        private static Object getField(Object v_obj, String v_strName)
-        {
-            return v_obj.GetType().GetField(v_strName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(v_obj);
-        }
-
-        private static void setField(Object v_obj, String v_strName, Object v_value)
-        {
-            v_obj.GetType().GetField(v_strName, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(v_obj, v_value);
         }
 
         [Fact]

@@ -29,14 +29,14 @@ namespace SetupToolK18_v_1_0.Tests
                     if (frm.Modal && !lstDone.Contains(frm))
                     {
                         lstDone.Add(frm);
-                        FolderBrowserDialog fbd = getField(frm, "owner") as FolderBrowserDialog;
+                        FolderBrowserDialog fbd = TestState.getField(frm, "owner") as FolderBrowserDialog;
                         if (fbd != null)
                         {
                             fbd.SelectedPath = v_strFolder;
                             frm.DialogResult = DialogResult.OK;
                             continue;
                         }
-                        lstText.Add("" + getField(frm, "msgbox_text"));
+                        lstText.Add("" + TestState.getField(frm, "msgbox_text"));
                         frm.DialogResult = v_result;
                     }
                 }
@@ -52,19 +52,6 @@ namespace SetupToolK18_v_1_0.Tests
                 timer.Dispose();
             }
             return lstText;
-        }
-
-        private static Object getField(Form v_frm, String v_strName)
-        {
-            for (Type t = v_frm.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(v_strName, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (fi != null)
-                {
-                    return fi.GetValue(v_frm);
-                }
-            }
-            return null;
         }
     }
 
@@ -99,6 +86,33 @@ namespace SetupToolK18_v_1_0.Tests
         public static Control find(Control v_parent, String v_strName)
         {
             return v_parent.Controls.Find(v_strName, true).Single();
+        }
+
+        /// <summary>
+        /// A private field of v_obj or of a base class; null where there is none.
+        /// </summary>
+        public static Object getField(Object v_obj, String v_strName)
+        {
+            FieldInfo fi = findField(v_obj, v_strName);
+            return fi == null ? null : fi.GetValue(v_obj);
+        }
+
+        public static void setField(Object v_obj, String v_strName, Object v_value)
+        {
+            findField(v_obj, v_strName).SetValue(v_obj, v_value);
+        }
+
+        private static FieldInfo findField(Object v_obj, String v_strName)
+        {
+            for (Type t = v_obj.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(v_strName, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (fi != null)
+                {
+                    return fi;
+                }
+            }
+            return null;
         }
     }
 }
