@@ -116,7 +116,7 @@ internal class UtilFWCfg
             strPath += "\\fw_config\\";
             if (!Directory.Exists(strPath))
             {
-                DirectoryInfo di = Directory.CreateDirectory(strPath);
+                Directory.CreateDirectory(strPath);
             }
             // A null or blank name falls back to the timestamped name used by saveFWToFile().
             if (strFN == null || strFN.Trim() == "")
@@ -142,7 +142,7 @@ internal class UtilFWCfg
             strPath += "\\fw_config\\";
             if( !Directory.Exists(strPath))
             {
-               DirectoryInfo di = Directory.CreateDirectory(strPath);
+               Directory.CreateDirectory(strPath);
             }
             // Refuses to overwrite an existing file and asks the user for another name. AppendText
             // below therefore always starts a new file.

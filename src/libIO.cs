@@ -49,7 +49,7 @@ public class LibIO
 
     public static byte[] readBytesFromFile(string strFullFN, int aryLen)
     {
-        byte[] aryByte = new byte[aryLen]; ;
+        byte[] aryByte = new byte[aryLen];
         System.IO.StreamReader sr = null;
 
         try

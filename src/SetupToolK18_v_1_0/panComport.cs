@@ -1384,10 +1384,9 @@ namespace SetupToolK18_v_1_0
             {
                 string path = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName);
                 path += "\\fw_config\\";
-                DirectoryInfo di;
                 if (!Directory.Exists(path))
                 {
-                    di = Directory.CreateDirectory(path);
+                    Directory.CreateDirectory(path);
                 }
                 string fmt = "yyyy_M_d-HH_mm_ss";
                 string curDateTime = DateTime.Now.ToString(fmt);
@@ -1475,10 +1474,9 @@ namespace SetupToolK18_v_1_0
             {
                 string path = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName);
                 path += "\\output\\";
-                DirectoryInfo di;
                 if (!Directory.Exists(path))
                 {
-                    di = Directory.CreateDirectory(path);
+                    Directory.CreateDirectory(path);
                 }
                 string fmt = "yyyy_M_d-HH_mm_ss";
                 string curDateTime = DateTime.Now.ToString(fmt);

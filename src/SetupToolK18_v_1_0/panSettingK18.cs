@@ -424,9 +424,6 @@ namespace SetupToolK18_v_1_0
                 byte bHI = aryData[4];
                 byte bLO = aryData[3];
 
-                aryData[3] = bLO;
-                aryData[4] = bHI;
-
 
                 // Example: 0x0E and 0x10 give (0x0E << 8) + 0x10 = 3600. A file can hold up to
                 // 65535, which is shown as is and rejected only when saving.
@@ -505,8 +502,7 @@ namespace SetupToolK18_v_1_0
                 {
                     string strFN = sFD.FileName;
 
-                    string strFullFileName = strFN;
-                    if (saveK18CfgToFile(strFullFileName))
+                    if (saveK18CfgToFile(strFN))
                     {
                         MessageBox.Show(LangLib.getCaption("msg_Successfully"));
                     }
