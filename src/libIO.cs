@@ -33,7 +33,7 @@ public class LibIO
             sr.Close();
             return ht;
         }
-        catch(Exception e)
+        catch(Exception)
         {
         }
         finally
@@ -101,7 +101,7 @@ public class LibIO
             sw.Write("[" + strCount + "]:" + str + System.Environment.NewLine);
             sw.Flush();	
 		}
-		catch(Exception e){
+		catch(Exception){
 		}
 		finally{
 			if(sw != null){

@@ -220,7 +220,7 @@ namespace SetupToolK18_v_1_0
         /// If the file cannot be read, htCfg keeps its current contents. On success the table is
         /// replaced by a copy of what was read.
         /// </summary>
-        public bool readCfgDataI()
+        public bool readCfgData()
         {
             Hashtable hashRtn = LibIO.getPropertyFromFile(strAppDir + "\\" + strCfgFN);
             if (hashRtn != null)
@@ -238,7 +238,7 @@ namespace SetupToolK18_v_1_0
         public bool initCfgData()
         {
 
-            this.readCfgDataI();
+            this.readCfgData();
 
             // A missing key keeps the initial LANG_TYPE_EN.
             strLangType = "" + (FrmMain.getCfgValue(STR_CFG_KEY_LANG) ?? strLangType);

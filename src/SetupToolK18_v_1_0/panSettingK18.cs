@@ -308,11 +308,11 @@ namespace SetupToolK18_v_1_0
         {
             if (v_rd.Checked)
             {
-                aryData[v_idx] = (byte)1;
+                aryData[v_idx] = 1;
             }
             else
             {
-                aryData[v_idx] = (byte)0;
+                aryData[v_idx] = 0;
             }
         }
 
@@ -439,13 +439,13 @@ namespace SetupToolK18_v_1_0
                 parseRadioValue(rdSkipY, rdSkipN, aryData[5]);
 
 
-                txtMinToWakeup.Text = ""+Convert.ToInt32(aryData[6]);
+                txtMinToWakeup.Text = ""+aryData[6];
 
-                txtMinToPowerSave.Text = ""+Convert.ToInt32(aryData[7]);
+                txtMinToPowerSave.Text = ""+aryData[7];
 
                 parseRadioValue(rdForceY, rdForceN, aryData[8]);
 
-                txtSensibility.Text = ""+Convert.ToInt32(aryData[9]);
+                txtSensibility.Text = ""+aryData[9];
 
                 parseRadioValue(rdAntiY, rdAntiN, aryData[10]);
 
