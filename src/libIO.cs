@@ -29,8 +29,6 @@ public class LibIO
                 ht.Add(aryKeyValue[0], aryKeyValue[1]);
             }
 
-            //close the file
-            sr.Close();
             return ht;
         }
         catch(Exception)
@@ -67,9 +65,6 @@ public class LibIO
                 // aryLen, stops reading; the array is still returned, with unread slots left zero.
                 aryByte[i++] = byte.Parse( line );
             }
-
-            //close the file
-            sr.Close();
         }
         catch { }
         finally

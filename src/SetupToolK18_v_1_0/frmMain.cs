@@ -241,7 +241,7 @@ namespace SetupToolK18_v_1_0
             this.readCfgData();
 
             // A missing key keeps the initial LANG_TYPE_EN.
-            strLangType = "" + (FrmMain.getCfgValue(STR_CFG_KEY_LANG) ?? strLangType);
+            strLangType = FrmMain.getCfgValue(STR_CFG_KEY_LANG) ?? strLangType;
 
             return true;
         }
